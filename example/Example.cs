@@ -1,5 +1,4 @@
 // Plays Unity's part: makes the objects, runs the frames and reports the triggers.
-// Run: dotnet run -- pickX pickZ dropX dropZ
 using System;
 using System.Numerics;
 using UnityEngine;

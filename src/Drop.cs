@@ -19,6 +19,7 @@ public class Drop : MonoBehaviour
 	{
 		if (Player_Collision_Scrip.isParked == true) 
 		{
+			walk ();
 			transform.LookAt (DropPoint.transform);
 			// Walks 0.5 units per second, so 2 seconds covers 1 unit.
 			transform.position += transform.forward * 0.5f * Time.deltaTime;

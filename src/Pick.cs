@@ -20,6 +20,7 @@ public class Pick : MonoBehaviour
 	{
 		if (Player_Collision_Scrip.isPicked == true) 
 		{
+			walk ();
 			transform.LookAt (pickPoint.transform);
 			// Walks 0.5 units per second toward pickPoint while the static isPicked flag holds.
 			transform.position += transform.forward * 0.5f * Time.deltaTime;
@@ -44,7 +45,8 @@ public class Pick : MonoBehaviour
 			SittingCharacter.SetActive (true);
 			// Destroying the CharIn trigger keeps it from being entered again.
 			Destroy (col.gameObject);
-			walk ();
+			anim.SetBool ("isIdle", true);
+			anim.SetBool ("isWalk", false);
 			// Static flag: clearing it halts every Pick walker's approach.
 			Player_Collision_Scrip.isPicked = false;
 

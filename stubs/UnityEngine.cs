@@ -1,5 +1,4 @@
 // A plain stand-in for the Unity engine, which cannot run here: only what the scripts call.
-// A rotation is kept as the unit direction that it faces.
 using System.Collections.Generic;
 using System.Numerics;
 using System.Reflection;
@@ -12,7 +11,7 @@ namespace UnityEngine
 		public bool activeSelf = true;
 		public bool destroyed;
 		public Transform transform;
-		public List<Component> components = new List<Component> ();
+		public List<Component> components = new ();
 
 		public GameObject ()
 		{
@@ -51,7 +50,7 @@ namespace UnityEngine
 
 	public class Animator : Component
 	{
-		Dictionary<string, bool> bools = new Dictionary<string, bool> ();
+		Dictionary<string, bool> bools = new ();
 
 		public bool GetBool (string name) => bools.GetValueOrDefault (name);
 		public void SetBool (string name, bool value) => bools[name] = value;

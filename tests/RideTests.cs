@@ -9,13 +9,14 @@ public class RideTests
 		Assert.False (pick.gameObject.activeSelf);
 		Assert.True (pick.SittingCharacter.activeSelf);
 		Assert.True (pick.pickPoint.destroyed);
-		Assert.True (pick.anim.GetBool ("isWalk"));
+		Assert.True (pick.anim.GetBool ("isIdle"));
 		Assert.False (Player_Collision_Scrip.isPicked);
 	}
 
 	[Fact]
 	public void DropOffLeavesThePassenger ()
 	{
+		Assert.True (Example.DropOff (99, 0).anim.GetBool ("isWalk"));
 		Drop drop = Example.DropOff (-2, 6);
 		Assert.True (drop.gameObject.destroyed);
 		Assert.False (Player_Collision_Scrip.isParked);
